@@ -1,4 +1,4 @@
-// The example: does Unity's part, turning lines such as "press Action1" into input.
+// The example: does Unity's part for one ButtonUpdater.
 using System;
 using System.Reflection;
 using UnityEngine;

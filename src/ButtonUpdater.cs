@@ -40,9 +40,6 @@ public class ButtonUpdater : MonoBehaviour
         controls.Gameplay.Action2.canceled += HandleAction2Canceled;
     }
 
-    /// <summary>
-    /// Controls is never disabled here, so the actions stay enabled after this object is gone.
-    /// </summary>
     private void OnDestroy()
     {
         // Unsubscribe from the action events to prevent memory leaks
@@ -51,6 +48,7 @@ public class ButtonUpdater : MonoBehaviour
 
         controls.Gameplay.Action2.started -= HandleAction2Started;
         controls.Gameplay.Action2.canceled -= HandleAction2Canceled;
+        controls.Disable();
     }
 
     private void HandleAction1Started(InputAction.CallbackContext ctx)

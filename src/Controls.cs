@@ -13,6 +13,12 @@ public class Controls
         Gameplay.Action2.Enable();
     }
 
+    public void Disable()
+    {
+        Gameplay.Action1.Disable();
+        Gameplay.Action2.Disable();
+    }
+
     public class GameplayActions
     {
         public readonly InputAction Action1 = new("Action1");

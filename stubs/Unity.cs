@@ -1,4 +1,4 @@
-// A plain stand-in for Unity (engine, UI, Input System): only what the project calls.
+// A plain stand-in for Unity (engine, UI, Input System).
 using System;
 using System.Reflection;
 
@@ -44,6 +44,11 @@ namespace UnityEngine.InputSystem
         public void Enable()
         {
             device += Raise;
+        }
+
+        public void Disable()
+        {
+            device -= Raise;
         }
 
         // Stands in for a device.
